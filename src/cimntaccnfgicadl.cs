@@ -10,7 +10,6 @@ using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using System.Web.Security;
-using Ramco.Clm.BO;
 using System.Web.SessionState;
 using System.Web;
 using Plf.Ramco.WebCallout.Interface;

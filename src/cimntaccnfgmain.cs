@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
 using System.Xml;
-using Norvano.VW.RT.State;
+using Ramco.VW.RT.State;
 using System.Web;
 
 namespace cimntaccnfg_
@@ -14,7 +14,7 @@ namespace cimntaccnfg_
     /// object&gt; and one taking a Hashtable as the context container. Every hook here accepts the
     /// default, so a change to one overload of a hook should be made to its twin as well.
     /// </summary>
-    public class cimntaccnfgmain : IILBO, Norvano.VW.RT.Web.Core.IContext, Plf.Norvano.WebCallout.Interface.IIlboCallOut
+    public class cimntaccnfgmain : IILBO, Ramco.VW.RT.Web.Core.IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
     {
       
         public IControl GetControl(string sControlID)
@@ -592,7 +592,7 @@ namespace cimntaccnfg_
         /// </summary>
         public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, 
             ref ISessionManager ISManager, 
-            ref Norvano.VW.RT.Web.Core.IContext ISMContext)
+            ref Ramco.VW.RT.Web.Core.IContext ISMContext)
         {
             try
             {
@@ -607,7 +607,7 @@ namespace cimntaccnfg_
 
         public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems, 
             ref ISessionManager ISManager, 
-            ref Norvano.VW.RT.Web.Core.IContext ISMContext)
+            ref Ramco.VW.RT.Web.Core.IContext ISMContext)
         {
             try
             {
@@ -622,7 +622,7 @@ namespace cimntaccnfg_
 
         public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, 
             ref ISessionManager ISManager, 
-            ref Norvano.VW.RT.Web.Core.IContext ISMContext)
+            ref Ramco.VW.RT.Web.Core.IContext ISMContext)
         {
             try
             {
@@ -638,7 +638,7 @@ namespace cimntaccnfg_
 
         public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems, 
             ref ISessionManager ISManager, 
-            ref Norvano.VW.RT.Web.Core.IContext ISMContext)
+            ref Ramco.VW.RT.Web.Core.IContext ISMContext)
         {
             try
             {
@@ -654,7 +654,7 @@ namespace cimntaccnfg_
 
         public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, 
             ref ISessionManager ISManager, 
-            ref Norvano.VW.RT.Web.Core.IContext ISMContext, 
+            ref Ramco.VW.RT.Web.Core.IContext ISMContext, 
             ref Exception exx)
         {
             try
@@ -671,7 +671,7 @@ namespace cimntaccnfg_
 
         public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems,
             ref ISessionManager ISManager,
-            ref Norvano.VW.RT.Web.Core.IContext ISMContext,
+            ref Ramco.VW.RT.Web.Core.IContext ISMContext,
             ref Exception exx)
         {
             try

@@ -9,11 +9,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
 
 using System.Xml.Serialization;  
-using Norvano.VW.RT.State; 
+using Ramco.VW.RT.State; 
 
 namespace cimntaccnfg_ {
 	/// <summary>
@@ -24,14 +24,14 @@ namespace cimntaccnfg_ {
 	/// exception. Codes run ILBO0001 to ILBO0019, one per operation, and overloads of the same
 	/// operation share a code.
 	/// </summary>
-	public class cimntaccnfgmsnadl : Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext,Plf.Norvano.WebCallout.Interface.IIlboCallOut
+	public class cimntaccnfgmsnadl : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext,Plf.Ramco.WebCallout.Interface.IIlboCallOut
 	{
 		#region Generated Code For ILBO Code
 
 		/// <summary>
 		/// Returning null means this callout supplies no control of its own for sControlID.
 		/// </summary>
-		public Norvano.VW.RT.Web.Controls.IControl GetControl(String sControlID)
+		public Ramco.VW.RT.Web.Controls.IControl GetControl(String sControlID)
 		{
 			try
 			{
@@ -105,7 +105,7 @@ namespace cimntaccnfg_ {
 		/// <summary>
 		/// Null means no global variable is supplied by this callout.
 		/// </summary>
-		public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
 		{
 			try
 			{
