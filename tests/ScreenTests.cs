@@ -18,11 +18,21 @@ namespace cimntaccnfg_.Tests
     {
         public static IEnumerable<object[]> Screens = new[] { "AccountConfigScreen", "UiPreferenceBusinessObject", "cimntaccnfgent", "cimntaccnfgetadl", "cimntaccnfgicadl", "cimntaccnfgimadl", "cimntaccnfgmain", "cimntaccnfgmsnadl", "cimntaccnfgnotes", "cimntaccnfgpnlst" }.Select(s => new object[] { s });
 
-        private Dictionary<string, object> htDictionary = new Dictionary<string, object> { { "ICT_ILBOCODE", "cimntaccnfg" } };
-        private Hashtable htHashtable = new Hashtable { { "ICT_ILBOCODE", "cimntaccnfg" } };
+        private Dictionary<string, object> htDictionary = new Dictionary<string, object> { { "Screen", "cimntaccnfg" } };
+        private Hashtable htHashtable = new Hashtable { { "Screen", "cimntaccnfg" } };
         private Exception exx = new Exception("failed");
         private string sName = "name";
         private long nInstance = 1;
+        private ISessionManager ISManager = new SessionManager();
+        private IMessage IMsg;
+        private IScreenObjectLauncher IHandler = null;
+        private IDataBroker IDBroker = null;
+        private bool bServiceResult = true;
+
+        public ScreenTests()
+        {
+            IMsg = ISManager.GetMessageObject();
+        }
 
         // As the runtime does: the class found by its name in the library, created with no arguments.
         private static object Load(string sScreen)
@@ -53,7 +63,6 @@ namespace cimntaccnfg_.Tests
         public void J2_SetUpStagesGoOn(string sScreen)
         {
             IIlboCallOut oCallOut = (IIlboCallOut)Load(sScreen);
-            ISessionManager ISManager = new SessionManager();
             IContext ISMContext = (IContext)oCallOut;
 
             Assert.True(oCallOut.Constructor_Start(ref htDictionary));
@@ -139,11 +148,6 @@ namespace cimntaccnfg_.Tests
             object oScreen = Load(sScreen);
             IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
             IContext ISMContext = (IContext)oScreen;
-            ISessionManager ISManager = new SessionManager();
-            IMessage IMsg = ISManager.GetMessageObject();
-            IScreenObjectLauncher IHandler = null;
-            IDataBroker IDBroker = null;
-            bool bServiceResult = true;
             string sTargetURL;
 
             Assert.True(((IILBO)oScreen).PerformTask(sName, sName, sName, out sTargetURL));
@@ -187,11 +191,6 @@ namespace cimntaccnfg_.Tests
             object oScreen = Load(sScreen);
             IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
             IContext ISMContext = (IContext)oScreen;
-            ISessionManager ISManager = new SessionManager();
-            IMessage IMsg = ISManager.GetMessageObject();
-            IScreenObjectLauncher IHandler = null;
-            IDataBroker IDBroker = null;
-            bool bServiceResult = true;
             VWRequestState reqState = new VWRequestState();
             AsyncCallback cb = ar => { };
             IAsyncResult ar1 = cb.BeginInvoke(null, null, null);
