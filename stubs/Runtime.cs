@@ -1,6 +1,5 @@
 // Stand-in for the screen runtime, which can't be had here: the types that the runtime hands to
 // the screen classes, and a session manager whose message object keeps what the classes report.
-using System;
 using System.Collections.Generic;
 using System.Xml;
 using Ramco.VW.RT.Web.Controls;
