@@ -20,6 +20,11 @@ namespace cimntaccnfg_.Example
     {
         public static int Main(string[] args)
         {
+            if (args.Length < 4)
+            {
+                Console.WriteLine("Usage: HostExample <screen> <word> <number> <text>");
+                return 1;
+            }
             string sScreen = args[0], sWord = args[1], sNumber = args[2], sText = args[3];
 
             // The request, with an in-process session that holds the session manager.
