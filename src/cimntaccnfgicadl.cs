@@ -2118,7 +2118,7 @@ namespace cimntaccnfg_
                 // "SessionManager". This method therefore records something only while it runs on
                 // a request thread that has session state.
                 ISessionManager objSM = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage objIMsg = (Ramco.VW.RT.Web.Core.IMessage)objSM.GetMessageObject();
+                IMessage objIMsg = objSM.GetMessageObject();
                 // Arguments are passed as error number, message text, then method description, an
                 // empty string and the level "5". Every recording call in this class passes its
                 // own "ILBOnnnn" code as sErrNumber.
