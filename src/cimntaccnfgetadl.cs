@@ -958,7 +958,7 @@ namespace cimntaccnfg_
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 // This return false replaces the rethrow used elsewhere, so the exception object
                 // itself is not passed on.
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -971,7 +971,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -984,7 +984,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -997,7 +997,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -1010,7 +1010,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -1023,7 +1023,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -1040,7 +1040,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -1053,7 +1053,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -1066,7 +1066,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -1079,7 +1079,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -1096,7 +1096,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }
@@ -1109,7 +1109,7 @@ namespace cimntaccnfg_
             catch (Exception e)
             {
                 FillMessageObject("cimntaccnfgetadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
-                return false; ;
+                return false;
             }
             return true;
         }

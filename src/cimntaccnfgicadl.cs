@@ -2145,7 +2145,7 @@ namespace cimntaccnfg_
             }
             catch (System.Exception exx)
             {                
-                return true; ;
+                return true;
             }
         }
 
