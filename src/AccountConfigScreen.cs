@@ -2695,9 +2695,9 @@ public class AccountConfigScreen:IILBO, IContext, Plf.Ramco.WebCallout.Interface
 			// that, so the entry is silently lost rather than thrown.
 			ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 			IMessage IMsg = ISManager.GetMessageObject();
-			// The message list gets the error code first and the method text third. This matches
-			// the argument order every caller passes, for example ("ILBO0009", e.Message,
-			// "cimntaccnfgspaadl : PerformTask(...)").
+			// The message list gets the error code first and the method text third. Callers pass
+			// the method text first, for example ("cimntaccnfgspaadl : PerformTask(...)",
+			// "ILBO0009", e.Message).
 			IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 		}
 		catch (Exception)
